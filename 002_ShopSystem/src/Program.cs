@@ -36,7 +36,7 @@ namespace ShopSystem
                 {
                     // Only exceptions escaping Application.Run land here; the stack trace is sent
                     // to the support page and the process then ends.
-                    kk.GetWebUrl("Error", ex.StackTrace, "http://support.example/SoftHelp/Error.aspx");
+                    kk.GetWebUrl("Error", ex.StackTrace, Properties.Settings.Default.SoftHelpUrl + "Error.aspx");
                 }
             }
 

@@ -2,7 +2,10 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Velrorix.BLL;
+using Velrorix.Common;
 using Velrorix.DBUtility;
+using Velrorix.Model;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -22,6 +25,32 @@ namespace ShopSystem.Tests
         public void Dispose()
         {
             File.Delete(file);
+        }
+
+        /// <summary>A member of the given level with the given balance; returns the new UserId.</summary>
+        protected static int AddMember(string name, int level, int money)
+        {
+            new B_User().Add(new M_User { UserName = name, PYCode = ChinaToSpell.GetSpellStringLower(name), UserLevel = level, UserYear = 1990, AddDate = DateTime.Now, LastLoginTime = DateTime.Now });
+            int id = DbHelperOleDb.GetMaxID("UserId", "SM_User");
+            if (money > 0) kk.AddUserMoney("充值", money, true, id);
+            return id;
+        }
+
+        /// <summary>A service category holding one product at the given price; returns the product's Id.</summary>
+        protected static int AddService(string category, string product, int price)
+        {
+            B_Services bServices = new B_Services();
+            bServices.Add(new M_Services { ProductName = category, AddDate = DateTime.Now, UpdateTime = DateTime.Now });
+            int classId = DbHelperOleDb.GetMaxID("Id", "SM_Services");
+            bServices.Add(new M_Services { ProductName = product, ProductJM = ChinaToSpell.GetSpellStringLower(product), ProductPrice = price, RootId = classId, AddDate = DateTime.Now, UpdateTime = DateTime.Now });
+            return DbHelperOleDb.GetMaxID("Id", "SM_Services");
+        }
+
+        /// <summary>Types into a search box and presses Enter, as the cashier picks the one match.</summary>
+        protected static void TypeAndEnter(Form form, string box, string text)
+        {
+            Field<TextBox>(form, box).Text = text;
+            Invoke(form, box + "_KeyPress", null, new KeyPressEventArgs('\r'));
         }
 
         /// <summary>Calls a form's private handler, as the control's event would.</summary>

@@ -103,8 +103,8 @@ namespace ShopSystem.ConfigForm
             this.tbOpenWindow = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.panTop = new System.Windows.Forms.Panel();
-            this.jPbClose = new ShopSystem.ConfigForm.JPbShow();
-            this.jPbOpenWindown = new ShopSystem.ConfigForm.JPbShow();
+            this.jPbClose = new ShopSystem.JPbShow();
+            this.jPbOpenWindown = new ShopSystem.JPbShow();
             this.BottomMsg.SuspendLayout();
             this.panOpenWindown.SuspendLayout();
             this.panTextForm.SuspendLayout();

@@ -12,5 +12,13 @@ namespace ShopSystem.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://support.example/SoftHelp/")]
+        public string SoftHelpUrl {
+            get {
+                return ((string)(this["SoftHelpUrl"]));
+            }
+        }
     }
 }

@@ -393,7 +393,7 @@ namespace ShopSystem.Scores
                         {
                             // The product name is prefixed to form the record text. The history
                             // list shows entries whose IsAdd is not "1" as redemptions.
-                            bUserScores.AddUserScores("兑换" + mScoreProduct.ProductName, mScoreProduct.ProductPrice, false,uid);
+                            kk.AddUserScores("兑换" + mScoreProduct.ProductName, mScoreProduct.ProductPrice, false,uid);
                             lbShowMsg.Visible = true;
                             lbShowMsg.Text = "会员积分兑换成功!";
                             // Reloads the member list so the score column shows the balance after

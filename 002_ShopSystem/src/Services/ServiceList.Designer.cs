@@ -1,4 +1,3 @@
-using ShopSystem.Card;
 
 namespace ShopSystem.Services
 {

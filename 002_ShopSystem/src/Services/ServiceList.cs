@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Velrorix.BLL;
 using Velrorix.Model;
 using Velrorix.Common;
-using ShopSystem.Card;
 
 namespace ShopSystem.Services
 {
