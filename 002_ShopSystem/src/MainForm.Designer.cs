@@ -22,6 +22,7 @@ namespace ShopSystem
             this.panMainTop = new System.Windows.Forms.Panel();
             this.lbScoreProduct = new System.Windows.Forms.Label();
             this.lbMark = new System.Windows.Forms.Label();
+            this.lbProduct = new System.Windows.Forms.Label();
             this.lbHelp = new System.Windows.Forms.Label();
             this.lbSetList = new System.Windows.Forms.Label();
             this.lbJSQ = new System.Windows.Forms.Label();
@@ -60,6 +61,7 @@ namespace ShopSystem
             this.panMainTop.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panMainTop.BackgroundImage")));
             this.panMainTop.Controls.Add(this.lbScoreProduct);
             this.panMainTop.Controls.Add(this.lbMark);
+            this.panMainTop.Controls.Add(this.lbProduct);
             this.panMainTop.Controls.Add(this.lbHelp);
             this.panMainTop.Controls.Add(this.lbSetList);
             this.panMainTop.Controls.Add(this.lbJSQ);
@@ -105,6 +107,19 @@ namespace ShopSystem
             this.lbMark.TabIndex = 38;
             this.lbMark.Text = "备忘录";
             this.lbMark.Click += new System.EventHandler(this.lbMark_Click);
+            // 
+            // lbProduct
+            // 
+            this.lbProduct.AutoSize = true;
+            this.lbProduct.BackColor = System.Drawing.Color.FromArgb(17, 131, 191);
+            this.lbProduct.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lbProduct.ForeColor = System.Drawing.Color.White;
+            this.lbProduct.Location = new System.Drawing.Point(764, 27);
+            this.lbProduct.Name = "lbProduct";
+            this.lbProduct.Size = new System.Drawing.Size(53, 12);
+            this.lbProduct.TabIndex = 40;
+            this.lbProduct.Text = "分类管理";
+            this.lbProduct.Click += new System.EventHandler(this.btnProduct_Click);
             // 
             // lbHelp
             // 
@@ -319,6 +334,7 @@ namespace ShopSystem
         public System.Windows.Forms.Panel panMainTop;
         private System.Windows.Forms.Label lbHelp;
         private System.Windows.Forms.Label lbMark;
+        private System.Windows.Forms.Label lbProduct;
         private System.Windows.Forms.Label lbScoreProduct;
     }
 }

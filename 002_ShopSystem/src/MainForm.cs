@@ -101,7 +101,8 @@ namespace ShopSystem
 
         private void btnProduct_Click(object sender, EventArgs e)
         {
-            
+            Product.FProductClass fc = new Product.FProductClass();
+            AddControls(fc);
         }
 
         private void button5_Click(object sender, EventArgs e)

@@ -94,7 +94,7 @@ namespace ShopSystem.FlashChat
             StringBuilder js = new StringBuilder("var chartTitle = " + Quote(title) + ";\nvar chartData = [");
             js.Append(string.Join(",", data.Select(d => "[" + Quote(d.Key) + "," + d.Value + "]")));
             js.Append("];\n");
-            File.WriteAllText(Path.Combine(Path.Combine(Path.Combine(Application.StartupPath, "Flash"), "Select"), Path.Combine(folder, "data.js")), js.ToString(), Encoding.UTF8);
+            File.WriteAllText(Path.Combine(Application.StartupPath, "Flash", "Select", folder, "data.js"), js.ToString(), Encoding.UTF8);
         }
 
         private static string Quote(string text)

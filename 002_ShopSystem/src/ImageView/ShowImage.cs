@@ -43,7 +43,7 @@ namespace ShopSystem.ImageView
             {
                 // On any download or decode failure the local placeholder is shown; if that file
                 // is missing, this call throws too.
-                phShowImage.Image = Image.FromFile(Application.StartupPath + "\\Images\\nopic.jpg");
+                phShowImage.Image = Image.FromFile(Path.Combine(Application.StartupPath, "Images", "nopic.jpg"));
             }
         }
 

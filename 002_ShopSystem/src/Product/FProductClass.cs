@@ -490,9 +490,9 @@ namespace ShopSystem.Product
         {
             if (tvClassList.SelectedNode != null)
             {
-                // A child is added only under a node that already has children; any leaf, main or
-                // sub, gets the message instead.
-                if (tvClassList.SelectedNode.GetNodeCount(true) > 0)
+                // A child is added only under a main category (image 1), so there are at most two
+                // levels; a sub-class gets the message instead.
+                if (tvClassList.SelectedNode.ImageIndex == 1)
                 {
                     mProductClass = new M_ProductClass();
                     mProductClass.ClassName = "子分类暂未命名";

@@ -1,0 +1,126 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using ShopSystem.ImageView;
+using ShopSystem.Product;
+using Velrorix.BLL;
+using Velrorix.Model;
+using Xunit;
+
+namespace ShopSystem.Tests
+{
+    public class ProductTests : TestDb
+    {
+        private static TreeNode Node(Form form, string text)
+        {
+            return AllNodes(Field<TreeView>(form, "tvClassList").Nodes).First(n => n.Text == text);
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in AllNodes(node.Nodes)) yield return child;
+            }
+        }
+
+        /// <summary>Answers the next message box with Yes, as the user would.</summary>
+        private static void AnswerYes()
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    timer.Stop();
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void ProductClassesAddRenameAndDeleteInTwoLevels()
+        {
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Invoke(main, "btnProduct_Click", null, EventArgs.Empty);
+                FProductClass page = Assert.IsType<FProductClass>(Field<Panel>(main, "panBody").Controls[0]);
+                TreeView tree = Field<TreeView>(page, "tvClassList");
+
+                Invoke(page, "btnFather_Click", null, EventArgs.Empty);
+                tree.SelectedNode = Node(page, "暂未命名");
+                Invoke(page, "btnChild_Click", null, EventArgs.Empty);
+                Assert.Single(Node(page, "暂未命名").Nodes);
+
+                tree.SelectedNode = Node(page, "子分类暂未命名");
+                Field<TextBox>(page, "tbClassName").Text = "烫发";
+                Invoke(page, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal("数据修改成功!", Field<Label>(page, "lbSaveMsg").Text);
+
+                tree.SelectedNode = Node(page, "烫发");
+                Invoke(page, "btnChild_Click", null, EventArgs.Empty);
+                Assert.Equal("根据您的行业判断，最多只能创建2级分类!", Field<Label>(page, "lbLeftMsg").Text);
+
+                tree.SelectedNode = Node(page, "暂未命名");
+                Invoke(page, "btnDelete_Click", null, EventArgs.Empty);
+                Assert.Equal("当分类包含子分类，不能删除!", Field<Label>(page, "lbLeftMsg").Text);
+
+                tree.SelectedNode = Node(page, "烫发");
+                AnswerYes();
+                Invoke(page, "btnDelete_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "暂未命名" }, new B_ProductClass().GetModelList("").Select(c => c.ClassName));
+            }
+        }
+
+        [Fact]
+        public void SelectProductClassReturnsThePickedSubClassAndNothingWhenClosed()
+        {
+            B_ProductClass bProductClass = new B_ProductClass();
+            bProductClass.Add(new M_ProductClass { ClassName = "美发", RootId = 0, DataOrder = 10 });
+            bProductClass.Add(new M_ProductClass { ClassName = "烫发", RootId = 1, DataOrder = 20 });
+            using (Form owner = new Form())
+            {
+                TextBox box = new TextBox();
+                owner.Controls.Add(box);
+                owner.Show();
+
+                SelectProductClass picker = new SelectProductClass(box, true);
+                picker.Show();
+                Field<TreeView>(picker, "tvClassList").SelectedNode = Node(picker, "美发");
+                Assert.Null(picker.SelectClassName);
+                Field<TreeView>(picker, "tvClassList").SelectedNode = Node(picker, "烫发");
+                Assert.Equal("烫发", picker.SelectClassName);
+                Assert.Equal(2, picker.SelectClassId);
+
+                picker = new SelectProductClass(box, false);
+                picker.Show();
+                Invoke(picker, "btnClose_Click", null, EventArgs.Empty);
+                Assert.Null(picker.SelectClassName);
+                Assert.Equal(0, picker.SelectClassId);
+            }
+        }
+
+        [Fact]
+        public void ShowImageFallsBackToNoPicForAMissingFile()
+        {
+            using (ShowImage viewer = new ShowImage("file:///nonexistent/photo.jpg"))
+            {
+                viewer.Show();
+                PictureBox box = Field<PictureBox>(viewer, "phShowImage");
+                Stopwatch clock = Stopwatch.StartNew();
+                while (box.Image.Size != new Size(200, 150) && clock.ElapsedMilliseconds < 5000)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.Equal(new Size(200, 150), box.Image.Size);
+            }
+        }
+    }
+}
