@@ -14,35 +14,6 @@ namespace ShopSystem.Tests
 {
     public class ProductTests : TestDb
     {
-        private static TreeNode Node(Form form, string text)
-        {
-            return AllNodes(Field<TreeView>(form, "tvClassList").Nodes).First(n => n.Text == text);
-        }
-
-        private static System.Collections.Generic.IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                yield return node;
-                foreach (TreeNode child in AllNodes(node.Nodes)) yield return child;
-            }
-        }
-
-        /// <summary>Answers the next message box with Yes, as the user would.</summary>
-        private static void AnswerYes()
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    timer.Stop();
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void ProductClassesAddRenameAndDeleteInTwoLevels()
         {

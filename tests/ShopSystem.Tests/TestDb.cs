@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Velrorix.BLL;
@@ -51,6 +52,42 @@ namespace ShopSystem.Tests
         {
             Field<TextBox>(form, box).Text = text;
             Invoke(form, box + "_KeyPress", null, new KeyPressEventArgs('\r'));
+        }
+
+        /// <summary>Answers the next message box with Yes, as the user would.</summary>
+        protected static void AnswerYes()
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    timer.Stop();
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>The last open form of the type, as opened by a screen with Show().</summary>
+        protected static T Opened<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>The node of the form's class tree that shows the text.</summary>
+        protected static TreeNode Node(Form form, string text)
+        {
+            return AllNodes(Field<TreeView>(form, "tvClassList").Nodes).First(n => n.Text == text);
+        }
+
+        protected static System.Collections.Generic.IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in AllNodes(node.Nodes)) yield return child;
+            }
         }
 
         /// <summary>Calls a form's private handler, as the control's event would.</summary>
