@@ -62,13 +62,14 @@ namespace ShopSystem.Tests
             using (PassWord page = new PassWord())
             {
                 page.Show();
-                Field<TextBox>(page, "tbMoneyOld").Text = "000";
-                Field<TextBox>(page, "tbMoneyNew").Text = "456";
-                Field<TextBox>(page, "tbMoneyNew2").Text = "456";
+                TextBox[] boxes = Field<TextBox[]>(page, "tbMoney");
+                boxes[0].Text = "000";
+                boxes[1].Text = "456";
+                boxes[2].Text = "456";
                 Invoke(page, "btnMoneySave_Click", null, EventArgs.Empty);
                 Assert.Equal("原密码不正确!", Field<Label>(page, "lbShowMsg").Text);
 
-                Field<TextBox>(page, "tbMoneyOld").Text = "123";
+                boxes[0].Text = "123";
                 Invoke(page, "btnMoneySave_Click", null, EventArgs.Empty);
                 Assert.Equal("密码修改成功!", Field<Label>(page, "lbShowMsg").Text);
             }

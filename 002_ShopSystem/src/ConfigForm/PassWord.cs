@@ -13,8 +13,8 @@ namespace ShopSystem.ConfigForm
         Velrorix.BLL.B_ConfigHelp bConfigHelp = new Velrorix.BLL.B_ConfigHelp();
         Velrorix.Model.M_ConfigHelp mConfigHelp = new Velrorix.Model.M_ConfigHelp();
 
-        private TextBox tbMoneyOld, tbMoneyNew, tbMoneyNew2, tbOpenOld, tbOpenNew, tbOpenNew2;
-        private Button btnMoneySave, btnOpenSave;
+        // the old password, the new one and the new one again
+        private TextBox[] tbMoney, tbOpen;
         private Label lbShowMsg;
 
         public PassWord()
@@ -24,16 +24,17 @@ namespace ShopSystem.ConfigForm
 
         private void btnMoneySave_Click(object sender, EventArgs e)
         {
-            SavePassWord(2, tbMoneyOld, tbMoneyNew, tbMoneyNew2);
+            SavePassWord(2, tbMoney);
         }
 
         private void btnOpenSave_Click(object sender, EventArgs e)
         {
-            SavePassWord(3, tbOpenOld, tbOpenNew, tbOpenNew2);
+            SavePassWord(3, tbOpen);
         }
 
-        private void SavePassWord(int configId, TextBox tbOld, TextBox tbNew, TextBox tbNew2)
+        private void SavePassWord(int configId, TextBox[] boxes)
         {
+            TextBox tbOld = boxes[0], tbNew = boxes[1], tbNew2 = boxes[2];
             lbShowMsg.Visible = true;
             mConfigHelp = bConfigHelp.GetModel(configId);
             if (Velrorix.Common.Utils.Decrypt(mConfigHelp.HelpValue.Trim()) != tbOld.Text.Trim())
@@ -62,15 +63,26 @@ namespace ShopSystem.ConfigForm
             return label;
         }
 
-        private TextBox AddPassWordBox(string text, int y)
+        private TextBox[] AddPassWordGroup(string title, int y, EventHandler save)
         {
-            AddLabel(text, 40, y + 4);
-            TextBox tb = new TextBox();
-            tb.Location = new Point(150, y);
-            tb.Size = new Size(160, 21);
-            tb.PasswordChar = '*';
-            Controls.Add(tb);
-            return tb;
+            AddLabel(title, 18, y);
+            TextBox[] boxes = new TextBox[3];
+            string[] names = { "原密码：", "新密码：", "确认新密码：" };
+            for (int i = 0; i < 3; i++)
+            {
+                AddLabel(names[i], 40, y + 30 + i * 30);
+                boxes[i] = new TextBox();
+                boxes[i].Location = new Point(150, y + 26 + i * 30);
+                boxes[i].Size = new Size(160, 21);
+                boxes[i].PasswordChar = '*';
+                Controls.Add(boxes[i]);
+            }
+            Button btnSave = new Button();
+            btnSave.Location = new Point(330, y + 84);
+            btnSave.Text = "保存";
+            btnSave.Click += save;
+            Controls.Add(btnSave);
+            return boxes;
         }
 
         private void InitializeComponent()
@@ -80,24 +92,8 @@ namespace ShopSystem.ConfigForm
             ClientSize = new Size(506, 417);
             Name = "PassWord";
             Text = "PassWord";
-            AddLabel("财务操作密码（充值、兑换、纠错时使用）", 18, 24);
-            tbMoneyOld = AddPassWordBox("原密码：", 50);
-            tbMoneyNew = AddPassWordBox("新密码：", 80);
-            tbMoneyNew2 = AddPassWordBox("确认新密码：", 110);
-            btnMoneySave = new Button();
-            btnMoneySave.Location = new Point(330, 108);
-            btnMoneySave.Text = "保存";
-            btnMoneySave.Click += new EventHandler(btnMoneySave_Click);
-            Controls.Add(btnMoneySave);
-            AddLabel("开屏密码（Alt+Q 锁屏后解锁时使用）", 18, 170);
-            tbOpenOld = AddPassWordBox("原密码：", 196);
-            tbOpenNew = AddPassWordBox("新密码：", 226);
-            tbOpenNew2 = AddPassWordBox("确认新密码：", 256);
-            btnOpenSave = new Button();
-            btnOpenSave.Location = new Point(330, 254);
-            btnOpenSave.Text = "保存";
-            btnOpenSave.Click += new EventHandler(btnOpenSave_Click);
-            Controls.Add(btnOpenSave);
+            tbMoney = AddPassWordGroup("财务操作密码（充值、兑换、纠错时使用）", 24, new EventHandler(btnMoneySave_Click));
+            tbOpen = AddPassWordGroup("开屏密码（锁屏后解锁时使用）", 170, new EventHandler(btnOpenSave_Click));
             lbShowMsg = AddLabel("数据信息", 150, 300);
             lbShowMsg.ForeColor = Color.Red;
             lbShowMsg.Visible = false;
