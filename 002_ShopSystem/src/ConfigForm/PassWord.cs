@@ -54,12 +54,18 @@ namespace ShopSystem.ConfigForm
 
         private Label AddLabel(string text, int x, int y)
         {
+            return AddLabel(this, text, x, y);
+        }
+
+        /// <summary>A label in the settings pages' style, added to the page.</summary>
+        internal static Label AddLabel(Form page, string text, int x, int y)
+        {
             Label label = new Label();
             label.AutoSize = true;
             label.BackColor = Color.FromArgb(244, 249, 253);
             label.Location = new Point(x, y);
             label.Text = text;
-            Controls.Add(label);
+            page.Controls.Add(label);
             return label;
         }
 

@@ -58,13 +58,7 @@ namespace ShopSystem.ConfigForm
 
         private Label AddLabel(string text, int x, int y)
         {
-            Label label = new Label();
-            label.AutoSize = true;
-            label.BackColor = Color.FromArgb(244, 249, 253);
-            label.Location = new Point(x, y);
-            label.Text = text;
-            Controls.Add(label);
-            return label;
+            return PassWord.AddLabel(this, text, x, y);
         }
 
         private void InitializeComponent()
