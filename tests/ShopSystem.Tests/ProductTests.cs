@@ -50,6 +50,36 @@ namespace ShopSystem.Tests
         }
 
         [Fact]
+        public void ProductClassesMoveUpAndDownAmongTheirOwnSiblings()
+        {
+            B_ProductClass bProductClass = new B_ProductClass();
+            string[] names = { "A", "B", "C", "a1", "a2", "b1" };
+            int[] roots = { 0, 0, 0, 1, 1, 2 };
+            for (int i = 0; i < names.Length; i++)
+                bProductClass.Add(new M_ProductClass { ClassName = names[i], RootId = roots[i], DataOrder = (i + 1) * 10 });
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                Invoke(main, "btnProduct_Click", null, EventArgs.Empty);
+                FProductClass page = Assert.IsType<FProductClass>(Field<Panel>(main, "panBody").Controls[0]);
+                TreeView tree = Field<TreeView>(page, "tvClassList");
+
+                tree.SelectedNode = Node(page, "C");
+                Invoke(page, "btnUp_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "A", "C", "B" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal("C", tree.SelectedNode.Text);
+                Assert.Equal(new[] { "A", "C", "B" }, bProductClass.GetModelList("RootId=0").OrderBy(c => c.DataOrder).Select(c => c.ClassName));
+
+                tree.SelectedNode = Node(page, "a2");
+                Invoke(page, "btnDown_Click", null, EventArgs.Empty);
+                Invoke(page, "btnUp_Click", null, EventArgs.Empty);
+                Invoke(page, "btnUp_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "a2", "a1" }, Node(page, "A").Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "b1" }, Node(page, "B").Nodes.Cast<TreeNode>().Select(n => n.Text));
+            }
+        }
+
+        [Fact]
         public void SelectProductClassReturnsThePickedSubClassAndNothingWhenClosed()
         {
             B_ProductClass bProductClass = new B_ProductClass();

@@ -189,6 +189,7 @@ namespace ShopSystem.Product
             btnDown.TabIndex = 20;
             btnDown.Text = "选中项下移";
             btnDown.UseVisualStyleBackColor = true;
+            btnDown.Click += btnDown_Click;
             // 
             // btnUp
             // 
@@ -198,6 +199,7 @@ namespace ShopSystem.Product
             btnUp.TabIndex = 19;
             btnUp.Text = "选中项上移";
             btnUp.UseVisualStyleBackColor = true;
+            btnUp.Click += btnUp_Click;
             // 
             // btnChild
             // 
@@ -283,7 +285,7 @@ namespace ShopSystem.Product
             // selected state from.
             GetTreeNodesStatus(tvClassList.Nodes);
             tvClassList.Nodes.Clear();
-            List<M_ProductClass> bList = bProductClass.GetModelList("");
+            List<M_ProductClass> bList = bProductClass.GetModelList("1=1 order by DataOrder");
             for (int i = 0; i < bList.Count; i++)
             {
                 // RootId 0 marks a main category; every other row hangs under the row whose Id
@@ -316,7 +318,7 @@ namespace ShopSystem.Product
         /// <param name="rootId"></param>
         private void GetChildListList(TreeNode tn, List<M_ProductClass> bList, int rootId, int nodeCount)
         {
-            // Scans the whole list at every level; rows are attached in list order, not sorted by
+            // Scans the whole list at every level; rows are attached in list order, which is
             // DataOrder.
             for (int i = 0; i < bList.Count; i++)
             {
@@ -512,6 +514,52 @@ namespace ShopSystem.Product
             {
                 lbLeftMsg.Visible = true;
                 lbLeftMsg.Text = "请选择需要添加的子分类的项!";
+            }
+        }
+
+        /// <summary>
+        ///     选中项上移
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnUp_Click(object sender, EventArgs e)
+        {
+            if (tvClassList.SelectedNode != null)
+            {
+                SwapDataOrder(tvClassList.SelectedNode, tvClassList.SelectedNode.PrevNode);
+            }
+        }
+
+        /// <summary>
+        ///     选中项下移
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnDown_Click(object sender, EventArgs e)
+        {
+            if (tvClassList.SelectedNode != null)
+            {
+                SwapDataOrder(tvClassList.SelectedNode, tvClassList.SelectedNode.NextNode);
+            }
+        }
+
+        /// <summary>
+        ///     交换两个同级分类的排序
+        /// </summary>
+        /// <param name="node"></param>
+        /// <param name="sibling">null at either end of the same parent's children: nothing moves</param>
+        private void SwapDataOrder(TreeNode node, TreeNode sibling)
+        {
+            if (sibling != null)
+            {
+                M_ProductClass mNode = bProductClass.GetModel(Convert.ToInt32(node.Name));
+                M_ProductClass mSibling = bProductClass.GetModel(Convert.ToInt32(sibling.Name));
+                int dataOrder = mNode.DataOrder;
+                mNode.DataOrder = mSibling.DataOrder;
+                mSibling.DataOrder = dataOrder;
+                bProductClass.Update(mNode);
+                bProductClass.Update(mSibling);
+                tvFileClassBind();
             }
         }
 
