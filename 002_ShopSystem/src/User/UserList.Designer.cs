@@ -854,8 +854,9 @@ namespace ShopSystem.User
             // 
             // tssLbMsg
             // 
+            this.tssLbMsg.AutoSize = false;
             this.tssLbMsg.Name = "tssLbMsg";
-            this.tssLbMsg.Size = new System.Drawing.Size(47, 17);
+            this.tssLbMsg.Size = new System.Drawing.Size(400, 17);
             this.tssLbMsg.Text = "       ";
             // 
             // jPbAddMoney
