@@ -6,6 +6,12 @@ namespace Velrorix.Common
     public class kk
     {
         /// <summary>
+        /// Bookings take turns: each reads the member's last balance and writes the next one, so
+        /// two at once would both build on the same balance and one change would be lost.
+        /// </summary>
+        private static readonly object bookingLock = new object();
+
+        /// <summary>
         /// 获取用户当前的现金
         /// </summary>
         /// <param name="UserId"></param>
@@ -63,18 +69,21 @@ namespace Velrorix.Common
             mod_UserMoney.UserId = CurrUserId;
             mod_UserMoney.MoneyChang = MoneyChange;
             mod_UserMoney.IsAdd = isAdd ? 1 : 0;
-            if (isAdd)
-                mod_UserMoney.MoneyValue = GetUsedMoney(CurrUserId) + MoneyChange;
-            else
-                mod_UserMoney.MoneyValue = GetUsedMoney(CurrUserId) - MoneyChange;
-            //添加
-            bll_UserMoney.Add(mod_UserMoney);
-            //更新用户表现金
-            Velrorix.BLL.B_User bll_User = new Velrorix.BLL.B_User();
-            Velrorix.Model.M_User mod_User = new Velrorix.Model.M_User();
-            mod_User = bll_User.GetModel(CurrUserId);
-            mod_User.MoneyCurr = GetUsedMoney(CurrUserId);
-            bll_User.Update(mod_User);
+            lock (bookingLock)
+            {
+                if (isAdd)
+                    mod_UserMoney.MoneyValue = GetUsedMoney(CurrUserId) + MoneyChange;
+                else
+                    mod_UserMoney.MoneyValue = GetUsedMoney(CurrUserId) - MoneyChange;
+                //添加
+                bll_UserMoney.Add(mod_UserMoney);
+                //更新用户表现金
+                Velrorix.BLL.B_User bll_User = new Velrorix.BLL.B_User();
+                Velrorix.Model.M_User mod_User = new Velrorix.Model.M_User();
+                mod_User = bll_User.GetModel(CurrUserId);
+                mod_User.MoneyCurr = GetUsedMoney(CurrUserId);
+                bll_User.Update(mod_User);
+            }
         }
         /// <summary>
         /// 添加用户积分表(积分交易后)
@@ -93,17 +102,20 @@ namespace Velrorix.Common
             mod_UserScores.UserId = CurrUserId;
             mod_UserScores.MoneyChang = MoneyChange;
             mod_UserScores.IsAdd = isAdd ? 1 : 0;
-            if (isAdd)
-                mod_UserScores.MoneyValue = GetUsedScores(CurrUserId) + MoneyChange;
-            else
-                mod_UserScores.MoneyValue = GetUsedScores(CurrUserId) - MoneyChange;
-            bll_UserScores.Add(mod_UserScores);
-            //更新用户表积分
-            Velrorix.BLL.B_User bll_User = new Velrorix.BLL.B_User();
-            Velrorix.Model.M_User mod_User = new Velrorix.Model.M_User();
-            mod_User = bll_User.GetModel(CurrUserId);
-            mod_User.ScoreCurr = GetUsedScores(CurrUserId);
-            bll_User.Update(mod_User);
+            lock (bookingLock)
+            {
+                if (isAdd)
+                    mod_UserScores.MoneyValue = GetUsedScores(CurrUserId) + MoneyChange;
+                else
+                    mod_UserScores.MoneyValue = GetUsedScores(CurrUserId) - MoneyChange;
+                bll_UserScores.Add(mod_UserScores);
+                //更新用户表积分
+                Velrorix.BLL.B_User bll_User = new Velrorix.BLL.B_User();
+                Velrorix.Model.M_User mod_User = new Velrorix.Model.M_User();
+                mod_User = bll_User.GetModel(CurrUserId);
+                mod_User.ScoreCurr = GetUsedScores(CurrUserId);
+                bll_User.Update(mod_User);
+            }
 
         }
 
@@ -116,12 +128,14 @@ namespace Velrorix.Common
         /// <returns></returns>
         public static string GetWebUrl(string action, string stringValue, string postUrl)
         {
-            System.Net.WebClient wc = new System.Net.WebClient();
-            System.Collections.Specialized.NameValueCollection postValue = new System.Collections.Specialized.NameValueCollection();
-            postValue.Add("Action", action);
-            postValue.Add("StringName", stringValue);
-            byte[] returnBytes = wc.UploadValues(postUrl, "POST", postValue);
-            return System.Text.Encoding.UTF8.GetString(returnBytes);
+            using (System.Net.WebClient wc = new System.Net.WebClient())
+            {
+                System.Collections.Specialized.NameValueCollection postValue = new System.Collections.Specialized.NameValueCollection();
+                postValue.Add("Action", action);
+                postValue.Add("StringName", stringValue);
+                byte[] returnBytes = wc.UploadValues(postUrl, "POST", postValue);
+                return System.Text.Encoding.UTF8.GetString(returnBytes);
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using Velrorix.BLL;
 using Velrorix.Common;
 using Velrorix.DBUtility;
@@ -44,6 +45,28 @@ namespace ShopSystem.Tests
             Assert.Equal(20, kk.GetScoresCount(id, false));
             Assert.Equal(30, new B_User().GetModel(id).ScoreCurr);
             Assert.Equal(0, new B_User().GetModel(id).MoneyCurr);
+        }
+
+        [Fact]
+        public void BookingsForOneMemberFromTwoThreadsAreAllKept()
+        {
+            int id = AddUser("赵六");
+            ThreadStart book = delegate
+            {
+                for (int i = 0; i < 20; i++)
+                {
+                    kk.AddUserMoney("充值", 1, true, id);
+                    kk.AddUserScores("消费获得积分", 1, true, id);
+                }
+            };
+            Thread other = new Thread(book);
+            other.Start();
+            book();
+            other.Join();
+
+            Assert.Equal(40, kk.GetUsedMoney(id));
+            Assert.Equal(40, kk.GetUsedScores(id));
+            Assert.Equal(new[] { 40, 40 }, new[] { new B_User().GetModel(id).MoneyCurr, new B_User().GetModel(id).ScoreCurr });
         }
 
         [Fact]
