@@ -110,13 +110,14 @@ namespace ShopSystem
         }
 
         /// <summary>
-        /// The previous screen is removed before the new one is added, so the panel holds at most
-        /// one screen. A form must have TopLevel set to false before it can be placed inside
-        /// another control.
+        /// The previous screen is disposed, which also removes it, before the new one is added, so
+        /// the panel holds at most one screen. A form must have TopLevel set to false before it
+        /// can be placed inside another control.
         /// </summary>
         private void AddControls(Form fName)
         {
-            panBody.Controls.Clear();
+            while (panBody.Controls.Count > 0)
+                panBody.Controls[0].Dispose();
             fName.TopLevel = false;
             fName.Dock = DockStyle.Fill;
             fName.FormBorderStyle = FormBorderStyle.None;
@@ -181,11 +182,13 @@ namespace ShopSystem
             {
                 System.Diagnostics.Process.Start(Application.StartupPath +"\\ShopUpdate.exe");
                 // The updater is started first and then the program exits. If the start throws,
-                // the exception is swallowed and the program stays open.
+                // the program says why and stays open.
                 Application.Exit();
             }
-            catch
-            {}
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
         }
 
         private void jPbSetConfig_Click(object sender, EventArgs e)

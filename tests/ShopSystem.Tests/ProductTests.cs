@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -85,6 +87,7 @@ namespace ShopSystem.Tests
             B_ProductClass bProductClass = new B_ProductClass();
             bProductClass.Add(new M_ProductClass { ClassName = "美发", RootId = 0, DataOrder = 10 });
             bProductClass.Add(new M_ProductClass { ClassName = "烫发", RootId = 1, DataOrder = 20 });
+            bProductClass.Add(new M_ProductClass { ClassName = "染发", RootId = 1, DataOrder = 0 });
             using (Form owner = new Form())
             {
                 TextBox box = new TextBox();
@@ -98,6 +101,11 @@ namespace ShopSystem.Tests
                 Field<TreeView>(picker, "tvClassList").SelectedNode = Node(picker, "烫发");
                 Assert.Equal("烫发", picker.SelectClassName);
                 Assert.Equal(2, picker.SelectClassId);
+
+                picker = new SelectProductClass(box, true);
+                picker.Show();
+                Field<TreeView>(picker, "tvClassList").SelectedNode = Node(picker, "染发");
+                Assert.Equal(3, picker.SelectClassId);
 
                 picker = new SelectProductClass(box, false);
                 picker.Show();
@@ -121,6 +129,34 @@ namespace ShopSystem.Tests
                     Thread.Sleep(50);
                 }
                 Assert.Equal(new Size(200, 150), box.Image.Size);
+            }
+        }
+
+        [Fact]
+        public void ShowImageSetsTheDownloadedPictureOnTheWindowsThread()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (Bitmap picture = new Bitmap(64, 48)) picture.Save(file, ImageFormat.Png);
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                using (ShowImage viewer = new ShowImage(new Uri(file).AbsoluteUri))
+                {
+                    viewer.Show();
+                    PictureBox box = Field<PictureBox>(viewer, "phShowImage");
+                    Stopwatch clock = Stopwatch.StartNew();
+                    while (box.Image.Size != new Size(64, 48) && clock.ElapsedMilliseconds < 5000)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                    Assert.Equal(new Size(64, 48), box.Image.Size);
+                }
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+                File.Delete(file);
             }
         }
     }

@@ -55,12 +55,13 @@ namespace ShopSystem.ConfigForm
         }
         #region --界面导航控制----
         /// <summary>
-        /// Clears the content panel before adding, so only one page is ever shown; each page is
+        /// Disposes the page shown before adding, so only one page is ever shown; each page is
         /// hosted as a non-top-level child that fills the panel.
         /// </summary>
         private void AddControls(Form fName)
         {
-            this.panContent.Controls.Clear();
+            while (this.panContent.Controls.Count > 0)
+                this.panContent.Controls[0].Dispose();
             // TopLevel must be false before adding a Form to a control collection, otherwise Add
             // throws.
             fName.TopLevel = false;

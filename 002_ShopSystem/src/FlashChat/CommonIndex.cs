@@ -59,7 +59,8 @@ namespace ShopSystem.FlashChat
             cf.TopLevel = false;
             cf.Dock = DockStyle.Fill;
             cf.FormBorderStyle = FormBorderStyle.None;
-            panChart.Controls.Clear();
+            while (panChart.Controls.Count > 0)
+                panChart.Controls[0].Dispose();
             panChart.Controls.Add(cf);
             cf.Show();
         }

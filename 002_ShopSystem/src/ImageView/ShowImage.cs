@@ -23,28 +23,38 @@ namespace ShopSystem.ImageView
 
         private void ShowImage_Load(object sender, EventArgs e)
         {
-            // Downloads on a separate thread so the form can appear before the image arrives.
+            // Downloads on a background thread so the form can appear before the image arrives,
+            // and a closed viewer does not keep the program running.
             Thread thread = new Thread(ImageView);
+            thread.IsBackground = true;
             thread.Start(_filePath);
         }
 
         private void ImageView(object urlPath)
         {
+            Image image = null;
             try
             {
-                WebClient wClient = new WebClient();
-                Stream stream = wClient.OpenRead(urlPath.ToString());
-                // This runs on the worker thread, not the UI thread that owns phShowImage.
-                phShowImage.Image = Image.FromStream(stream);
-                stream.Dispose();
-
+                using (WebClient wClient = new WebClient())
+                using (Stream stream = wClient.OpenRead(urlPath.ToString()))
+                using (Image downloaded = Image.FromStream(stream))
+                    // A copy, so the picture does not rely on the stream closed here.
+                    image = new Bitmap(downloaded);
             }
             catch
             {
-                // On any download or decode failure the local placeholder is shown; if that file
-                // is missing, this call throws too.
-                phShowImage.Image = Image.FromFile(Path.Combine(Application.StartupPath, "Images", "nopic.jpg"));
+                // On any download or decode failure the local placeholder is shown, if it is there.
+                string noPic = Path.Combine(Application.StartupPath, "Images", "nopic.jpg");
+                if (File.Exists(noPic))
+                    image = Image.FromFile(noPic);
             }
+            try
+            {
+                // phShowImage belongs to the UI thread; a viewer closed meanwhile takes no image.
+                Invoke((MethodInvoker)delegate { phShowImage.Image = image; });
+            }
+            catch (InvalidOperationException)
+            { }
         }
 
     }

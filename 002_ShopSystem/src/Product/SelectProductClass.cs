@@ -179,9 +179,9 @@ namespace ShopSystem.Product
         /// <param name="e"></param>
         private void tvClassList_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // Top-level nodes carry their RootId, which is always "0", in Tag, so selecting them
-            // is ignored and the picker stays open. Child nodes carry DataOrder in Tag instead.
-            if (Convert.ToInt32(tvClassList.SelectedNode.Tag) != 0)
+            // Selecting a top-level node is ignored and the picker stays open; any child node,
+            // whatever its DataOrder (kept in Tag), is picked.
+            if (tvClassList.SelectedNode.Parent != null)
             {
                 SelectClassName = tvClassList.SelectedNode.Text;
                 // Name holds the class Id as text.

@@ -136,9 +136,10 @@ namespace ShopSystem.Remark
 
                     mAdminMark = bAdminMark.GetModel(CurrId);
              
-                // An empty box counts as level 0. The key filter admits only digits and backspace,
-                // but pasted text is not filtered, so non-digits here make Convert.ToInt32 throw.
-                mAdminMark.ImportantLevel = Convert.ToInt32(tbOrderLevel.Text.Trim() == "" ? "0" : tbOrderLevel.Text);
+                // An empty box counts as level 0, and so does pasted text that is not a whole
+                // number the level can hold (the key filter admits only digits and backspace).
+                int level;
+                mAdminMark.ImportantLevel = int.TryParse(tbOrderLevel.Text.Trim(), out level) ? level : 0;
                 mAdminMark.MarkContent = tbContent.Text  ;
 
                 // The radio choice sets both the saved TypeId (0 all, 1 important, 2 common) and

@@ -126,7 +126,8 @@ namespace ShopSystem.Sell
                     strKey + "%'  or CardCode like '%" + strKey +
                     "%'  or PYCode like '%" + strKey + "%'";
             UserInitData();
-            if (tbUserSearch.Text == "") pbGouUser.Visible = false;
+            // Any edit drops the tick; picking a member sets it again after setting the text.
+            pbGouUser.Visible = false;
             if (lvUser.Items.Count == 1)
             {
                 lvUser.Focus();
@@ -142,7 +143,7 @@ namespace ShopSystem.Sell
                                     "  ProductJM like '%" + strKey +
                                     "%'  or  ProductCode like '%" + strKey + "%')";
             ProductInitData();
-            if (tbProductSearch.Text == "") pbGouProduct.Visible = false;
+            pbGouProduct.Visible = false;
             if (lvProduct.Items.Count == 1)
             {
                 lvProduct.Focus();
