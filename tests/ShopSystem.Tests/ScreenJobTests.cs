@@ -73,6 +73,14 @@ namespace ShopSystem.Tests
                 Assert.Equal("13800000000", zhang.Tel);
                 Assert.Equal(new[] { 1990, 3, 7 }, new[] { zhang.UserYear, zhang.UserMonth, zhang.UserDay });
 
+                Click(page, "jpbAddUser_Click");
+                Pick(page, "lvUser", 1);
+                Invoke(page, "lvUser_KeyPress", null, new KeyPressEventArgs(' '));
+                Field<TextBox>(page, "tbQQ").Text = "12345";
+                Click(page, "jpbSave_Click");
+                Assert.Equal("数据修改成功!", Text(page, "lbShowMsg"));
+                Assert.Equal(new[] { "12345", "" }, new B_User().GetModelList("1=1 order by UserId").Select(u => u.Qq));
+
                 Field<TextBox>(page, "tbUserSearch").Text = "138000";
                 Assert.Equal(new[] { "张 三" }, Column(page, "lvUser", 1));
 
@@ -98,6 +106,7 @@ namespace ShopSystem.Tests
                 Field<TextBox>(page, "tbMoneyPassWord").Text = "000";
                 Click(page, "jPbAddMoney_Click");
                 Assert.Equal("会员财务操作密码错误!", Text(page, "lbShowMsg2"));
+                Field<TextBox>(page, "tbUserSearch").Text = "张";
                 Field<TextBox>(page, "tbMoneyPassWord").Text = "123";
                 Click(page, "jPbAddMoney_Click");
                 Assert.Equal("会员充值成功!", Text(page, "lbShowMsg2"));
@@ -147,6 +156,11 @@ namespace ShopSystem.Tests
                 tree.SelectedNode = Node(page, "剪发");
                 Click(page, "lbShowBarCode_Click");
                 Assert.True(Field<PictureBox>(page, "pbBarCode").Image.Width > 100);
+                Field<TextBox>(page, "tbProductPrice").Text = "99999999999";
+                Field<TextBox>(page, "tbProductPrice").Text = "";
+                Click(page, "jpbSave_Click");
+                Assert.Equal("请填写商品价格!", Text(page, "lbSaveMsg"));
+                Assert.Equal(200, new B_Services().GetModel(product.Id).ProductPrice);
 
                 tree.SelectedNode = Node(page, "暂未命名   [点击右键添加商品]");
                 Click(page, "cmsDelete_Click");
@@ -177,6 +191,10 @@ namespace ShopSystem.Tests
                 Assert.Equal(100, kk.GetUsedMoney(id));
 
                 kk.AddUserMoney("充值", 200, true, id);
+                Field<TextBox>(page, "tbUserSearch").Text = "张三丰";
+                Click(page, "jPbSellMark_Click");
+                Assert.Equal("请选择消费的用户!", Text(page, "lbShowMsg"));
+                TypeAndEnter(page, "tbUserSearch", "zs");
                 Click(page, "jPbSellMark_Click");
                 Assert.Equal("数据添加成功!", Text(page, "lbShowMsg"));
             }
@@ -255,6 +273,32 @@ namespace ShopSystem.Tests
         }
 
         [Fact]
+        public void ScoreListRedeemsForTheConfirmedMemberWhenTheNameMatchesSeveral()
+        {
+            int id = AddMember("张三", 0, 0);
+            int other = AddMember("张三丰", 0, 0);
+            kk.AddUserScores("消费获得积分", 100, true, id);
+            kk.AddUserScores("消费获得积分", 100, true, other);
+            B_ScoreProduct bScoreProduct = new B_ScoreProduct();
+            bScoreProduct.Add(new M_ScoreProduct { ProductName = "礼品" });
+            bScoreProduct.Add(new M_ScoreProduct { ProductName = "毛巾", ProductJM = "mj", ProductPrice = 60, RootId = 1 });
+            using (ScoreList page = new ScoreList())
+            {
+                page.Show();
+                Invoke(page, "lvUser_KeyPress", null, new KeyPressEventArgs('\r'));
+                Field<TextBox>(page, "tbUserSearch").Text = "zs";
+                Pick(page, "lvUser", 0);
+                Invoke(page, "lvUser_KeyPress", null, new KeyPressEventArgs('\r'));
+                Assert.Equal(2, Field<ListView>(page, "lvUser").Items.Count);
+                TypeAndEnter(page, "tbProductSearch", "mj");
+                Field<TextBox>(page, "tbMoneyPassWord").Text = "123";
+                Click(page, "jPbSellMark_Click");
+                Assert.Equal("会员积分兑换成功!", Text(page, "lbShowMsg"));
+            }
+            Assert.Equal(new[] { 40, 100 }, new[] { new B_User().GetModel(id).ScoreCurr, new B_User().GetModel(other).ScoreCurr });
+        }
+
+        [Fact]
         public void ServiceProductKeepsGiftCategoriesAndGifts()
         {
             using (ServiceProduct page = new ServiceProduct())
@@ -276,6 +320,10 @@ namespace ShopSystem.Tests
                 tree.SelectedNode = Node(page, "雨伞");
                 Click(page, "lbShowBarCode_Click");
                 Assert.True(Field<PictureBox>(page, "pbBarCode").Image.Width > 100);
+                Field<TextBox>(page, "tbProductPrice").Text = "";
+                Click(page, "jpbSave_Click");
+                Assert.Equal("请填写兑换所需积分!", Text(page, "lbSaveMsg"));
+                Assert.Equal(150, new B_ScoreProduct().GetModelList("ProductJM='ys'")[0].ProductPrice);
                 tree.SelectedNode = Node(page, "暂未命名   [点击右键添加礼品名称]");
                 Click(page, "cmsDelete_Click");
                 Assert.Equal("当分类包含子分类，请先删除子分类!", Text(page, "lbLeftMsg"));
@@ -319,6 +367,13 @@ namespace ShopSystem.Tests
                 Click(page, "tsmDelete_Click");
                 Click(page, "jPbCommon_Click");
                 Assert.Equal(new[] { "打扫卫生" }, Column(page, "lvSell", 1));
+
+                Click(page, "jpbAdd_Click");
+                Field<TextBox>(page, "tbContent").Text = "盘点";
+                Field<TextBox>(page, "tbOrderLevel").Text = "abc";
+                Click(page, "jPbSave_Click");
+                Assert.Equal(new[] { "打扫卫生", "盘点" }, Column(page, "lvSell", 1));
+                Assert.Equal("0", Column(page, "lvSell", 2)[1]);
             }
         }
 
@@ -349,6 +404,7 @@ namespace ShopSystem.Tests
 
                 Pick(page, "lvUser", 0);
                 Invoke(page, "lvUser_MouseClick", null, null);
+                Field<TextBox>(page, "tbUserSearch").Text = "张";
                 Field<TextBox>(page, "tbAddMoney").Text = "20";
                 Field<TextBox>(page, "tbMoneyPassWord").Text = "123";
                 Field<RadioButton>(page, "radioButton3").Checked = true;

@@ -138,10 +138,10 @@ namespace ShopSystem.ConfigForm
                 e.Handled = true;
         }
 
-        private void tbMoneyPassWord_MouseDown(object sender, MouseEventArgs e)
+        private void tbMoneyPassWord_MouseDown(object sender, EventArgs e)
         {
-            // The box shows the hint text in clear until clicked; only then is it emptied and
-            // masked, so the hint itself is never taken as a password.
+            // The box shows the hint text in clear until clicked or entered from the keyboard;
+            // only then is it emptied and masked, so the hint itself is never taken as a password.
             if (tbMoneyPassWord.Text == this.CurrMarkPwdWord)
             {
                 tbMoneyPassWord.Text = "";
@@ -179,9 +179,10 @@ namespace ShopSystem.ConfigForm
                     return;
                 }
 
-                // Re-reads the selection at booking time rather than trusting CurrUserId; this
-                // assumes a row is still selected, since SelectedItems[0] throws when none is.
-                this.CurrUserId = Convert.ToInt32(lvUser.SelectedItems[0].SubItems[0].Text);
+                // Re-reads the selection at booking time; when a search has reloaded the list and
+                // no row is selected, the member picked last (shown in lbUser) is booked.
+                if (lvUser.SelectedItems.Count > 0)
+                    this.CurrUserId = Convert.ToInt32(lvUser.SelectedItems[0].SubItems[0].Text);
 
                 // The radio buttons share one container, so only one of these four branches runs;
                 // each books the whole amount with a "特殊操作-" prefix on the remark.
@@ -376,6 +377,7 @@ namespace ShopSystem.ConfigForm
             this.tbMoneyPassWord.Text = "请输入财务操作所需密码";
             this.tbMoneyPassWord.Leave += new System.EventHandler(this.tbMoneyPassWord_Leave);
             this.tbMoneyPassWord.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tbMoneyPassWord_MouseDown);
+            this.tbMoneyPassWord.Enter += new System.EventHandler(this.tbMoneyPassWord_MouseDown);
             // 
             // label5
             // 

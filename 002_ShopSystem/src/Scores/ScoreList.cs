@@ -234,9 +234,9 @@ namespace ShopSystem.Scores
             }
             if (UserScores.Count == 0)
             {
-                // With no records, a single "registered, 0 points" row is shown in place of an
-                // empty list.
-                ListViewItem item = new ListViewItem(new string[] { "", mUser.AddDate.ToString(),"注册","0积分" }, 0);
+                // With no records, a single "registered, 0 points" row, dated when this member
+                // joined, is shown in place of an empty list.
+                ListViewItem item = new ListViewItem(new string[] { "", bUser.GetModel(UserId).AddDate.ToString(),"注册","0积分" }, 0);
                 lvMoney.Items.Add(item);
             }
         }
@@ -272,8 +272,8 @@ namespace ShopSystem.Scores
                               + key + "%'  or PYCode like '%"
                               + key + "%'";
             UserInitData();
-            if (tbUserSearch.Text == "")
-                pbGouUser.Visible = false;
+            // Any edit drops the tick; confirming a member sets it again after setting the text.
+            pbGouUser.Visible = false;
             // A search with exactly one match selects it and moves focus to the list, so Enter
             // picks it at once.
             if (lvUser.Items.Count == 1)
@@ -295,8 +295,7 @@ namespace ShopSystem.Scores
                               + key + "%'  or  ProductCode like '%"
                               + key + "%')";
             ProductInitData();
-            if (tbProductSearch.Text == "")
-                pbGouProduct.Visible = false;
+            pbGouProduct.Visible = false;
             if (lvProduct.Items.Count == 1)
             {
                 lvProduct.Focus();
@@ -379,11 +378,11 @@ namespace ShopSystem.Scores
                     }
                     else
                     {
-                        // The ids come from the currently selected rows, not from the Tag values
-                        // set when the ticks were shown. Each list must still have a selected row
-                        // here, or SelectedItems[0] throws.
-                        int uid =Convert.ToInt32(lvUser.SelectedItems[0].SubItems[0].Text) ;
-                        int PId = Convert.ToInt32(lvProduct.SelectedItems[0].SubItems[0].Text);
+                        // The ids are the Tag values set when the ticks were shown, since
+                        // confirming refilters the lists and may leave no row, or another one,
+                        // selected.
+                        int uid =Convert.ToInt32(tbUserSearch.Tag) ;
+                        int PId = Convert.ToInt32(tbProductSearch.Tag);
                         mScoreProduct = bScoreProduct.GetModel(PId);
                         mUser = bUser.GetModel(uid);
                         // Equal is enough: a member with 500 points can take a gift priced at 500.
@@ -396,9 +395,9 @@ namespace ShopSystem.Scores
                             kk.AddUserScores("兑换" + mScoreProduct.ProductName, mScoreProduct.ProductPrice, false,uid);
                             lbShowMsg.Visible = true;
                             lbShowMsg.Text = "会员积分兑换成功!";
-                            // Reloads the member list so the score column shows the balance after
-                            // the redemption.
+                            // Reloads the member list and the history so both show the redemption.
                             UserInitData();
+                            MoneyInitData(uid);
                         }
                         else
                         {
@@ -482,7 +481,7 @@ namespace ShopSystem.Scores
         //用户回车键  键盘点击列表 用户回车。 与tbUserSearch_KeyPress  保持一致
         private void lvUser_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == 13 && lvUser.SelectedItems.Count > 0)
             {
                 tbUserSearch.Tag = lvUser.SelectedItems[0].SubItems[0].Text;
                 tbUserSearch.Text = lvUser.SelectedItems[0].SubItems[1].Text;
@@ -530,7 +529,7 @@ namespace ShopSystem.Scores
         //商品回车键  键盘点击列表 商品回车。 与tbProductSearch_KeyPress  保持一致
         private void lvProduct_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == 13 && lvProduct.SelectedItems.Count > 0)
             {
                 tbProductSearch.Tag = lvProduct.SelectedItems[0].SubItems[0].Text;
                 tbProductSearch.Text = lvProduct.SelectedItems[0].SubItems[1].Text;
@@ -577,10 +576,10 @@ namespace ShopSystem.Scores
                 tbMoneyPassWord.PasswordChar = '\0';
             }
         }
-        private void tbMoneyPassWord_MouseDown(object sender, MouseEventArgs e)
+        private void tbMoneyPassWord_MouseDown(object sender, EventArgs e)
         {
-            // Clears only when the box holds exactly the prompt, so a password already typed is
-            // kept on a later click.
+            // Runs on a click and when the box is entered from the keyboard. Clears only when the
+            // box holds exactly the prompt, so a password already typed is kept on a later click.
             if (tbMoneyPassWord.Text == CurrMarkPwdWord)
             {
                 tbMoneyPassWord.Text = "";
@@ -829,6 +828,7 @@ namespace ShopSystem.Scores
             this.tbMoneyPassWord.TabIndex = 67;
             this.tbMoneyPassWord.Leave += new System.EventHandler(this.tbMoneyPassWord_Leave);
             this.tbMoneyPassWord.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tbMoneyPassWord_MouseDown);
+            this.tbMoneyPassWord.Enter += new System.EventHandler(this.tbMoneyPassWord_MouseDown);
             // 
             // jPbSellMark
             // 

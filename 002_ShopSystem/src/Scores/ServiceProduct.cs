@@ -293,8 +293,11 @@ namespace ShopSystem.Scores
         private void tbProductName_TextChanged(object sender, EventArgs e)
         {
             // Assigning the cleaned text raises TextChanged once more. The second pass finds
-            // nothing to strip, so the text is unchanged and the event stops there.
+            // nothing to strip, so the text is unchanged and the event stops there. The caret is
+            // put back after the text typed so far.
+            int caret = tbProductName.SelectionStart, length = tbProductName.Text.Length;
             tbProductName.Text = tbProductName.Text.Trim().Replace(" ", "").Replace("[", "").Replace("]", "");
+            tbProductName.SelectionStart = Math.Max(0, caret - (length - tbProductName.Text.Length));
             // The short code is regenerated from the name on every edit, overwriting any
             // hand-typed code.
             tbProductJM.Text = Velrorix.Common.ChinaToSpell.GetSpellStringLower(tbProductName.Text);
@@ -328,6 +331,13 @@ namespace ShopSystem.Scores
         {
             if (tvClassList.SelectedNode != null)
             {
+                int price;
+                if (!int.TryParse(tbProductPrice.Text.Trim(), out price))
+                {
+                    lbSaveMsg.Visible = true;
+                    lbSaveMsg.Text = "请填写兑换所需积分!";
+                    return;
+                }
                 // The row is reloaded from the store by currSelectId, so fields not on the form,
                 // such as RootId and DataOrder, keep their stored values.
                 mScoreProduct = bScoreProduct.GetModel(currSelectId);
@@ -335,7 +345,7 @@ namespace ShopSystem.Scores
                 mScoreProduct.ProductBrief = tbProductBrief.Text;                //栏目简介
                 mScoreProduct.ProductJM = tbProductJM.Text;                    //栏目简码
                 mScoreProduct.ProductCode = tbCardCode.Text;
-                mScoreProduct.ProductPrice = Convert.ToInt32(tbProductPrice.Text.Trim());
+                mScoreProduct.ProductPrice = price;
                 bScoreProduct.Update(mScoreProduct);
 
                 // Rebinding restores selection by path. If the name changed, the edited node is no
@@ -367,10 +377,16 @@ namespace ShopSystem.Scores
                     // is not written back to the box or saved.
                     string codeStr = tbCardCode.Text.Trim() == "" ? System.DateTime.Now.Ticks.ToString().Substring(5, 13) : tbCardCode.Text.Trim();
                     System.Drawing.Bitmap pImg = oCode128.GetCodeImage(codeStr, Velrorix.Common.Code128.Encode.Code128A);
+                    oCode128.ValueFont.Dispose();
+                    System.Drawing.Image shown = pbBarCode.Image;
                     pbBarCode.Image = pImg;
+                    if (shown != null) shown.Dispose();
                 }
                 catch
-                { }
+                {
+                    // No barcode for this code: the preview stays hidden rather than blank or stale.
+                    pbBarCode.Visible = false;
+                }
             }
             else pbBarCode.Visible = false;
         }

@@ -318,8 +318,10 @@ namespace ShopSystem.Services
         /// <param name="e"></param>
         private void tbProductName_TextChanged(object sender, EventArgs e)
         {
-            //界面即时生成商品简码
+            //界面即时生成商品简码; the caret is put back after the text typed so far
+            int caret = tbProductName.SelectionStart, length = tbProductName.Text.Length;
             tbProductName.Text = tbProductName.Text.Trim().Replace(" ", "").Replace("[", "").Replace("]", "");
+            tbProductName.SelectionStart = Math.Max(0, caret - (length - tbProductName.Text.Length));
 
             tbProductJM.Text = Velrorix.Common.ChinaToSpell.GetSpellStringLower(tbProductName.Text);
         }
@@ -354,13 +356,20 @@ namespace ShopSystem.Services
         {
             if (this.tvClassList.SelectedNode != null)
             {
+                int price;
+                if (!int.TryParse(tbProductPrice.Text.Trim(), out price))
+                {
+                    this.lbSaveMsg.Visible = true;
+                    this.lbSaveMsg.Text = "请填写商品价格!";
+                    return;
+                }
                 //更改选中的项
                 mServices = bServices.GetModel(this.currSelectId);
                 mServices.ProductName = tbProductName.Text;
                 mServices.ProductBrief = tbProductBrief.Text;
                 mServices.ProductJM = tbProductJM.Text;
                 mServices.ProductCode = tbCardCode.Text;
-                mServices.ProductPrice = Convert.ToInt32(tbProductPrice.Text.Trim());
+                mServices.ProductPrice = price;
                 bServices.Update(mServices);
                 this.tvFileClassBind();
                 this.lbSaveMsg.Visible = true;
@@ -391,10 +400,15 @@ namespace ShopSystem.Services
                     tem.ValueFont = new System.Drawing.Font("宋体", 20);
                     string currCode = tbCardCode.Text.Trim() == "" ? DateTime.Now.Ticks.ToString().Substring(5, 13) : tbCardCode.Text.Trim();
                     Bitmap img = tem.GetCodeImage(currCode, Velrorix.Common.Code128.Encode.Code128B);
+                    tem.ValueFont.Dispose();
+                    Image shown = pbBarCode.Image;
                     pbBarCode.Image = img;
+                    if (shown != null) shown.Dispose();
                 }
                 catch
                 {
+                    // No barcode for this code: the preview stays hidden rather than blank or stale.
+                    pbBarCode.Visible = false;
                 }
             }
             else
@@ -420,7 +434,8 @@ namespace ShopSystem.Services
         /// <param name="e"></param>
         private void tbProductPrice_TextChanged(object sender, EventArgs e)
         {
-            if (tbProductPrice.Text.Trim() != "")
+            int price;
+            if (int.TryParse(tbProductPrice.Text.Trim(), out price))
             {
                 lbUserDiscount.Visible = true;
                 lbUserDiscount.Text = "会员价 " + GetPrice(21, tbProductPrice.Text)

@@ -275,6 +275,7 @@ namespace ShopSystem.User
             this.tbMoneyPassWord.Text = "请输入财务操作所需密码";
             this.tbMoneyPassWord.Leave += new System.EventHandler(this.tbMoneyPassWord_Leave);
             this.tbMoneyPassWord.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tbMoneyPassWord_MouseDown);
+            this.tbMoneyPassWord.Enter += new System.EventHandler(this.tbMoneyPassWord_MouseDown);
             // 
             // label30
             // 

@@ -182,6 +182,8 @@ namespace ShopSystem.User
                 CurrUserId = Convert.ToInt32(lvUser.SelectedItems[0].SubItems[0].Text);
                 mUser = bUser.GetModel(CurrUserId);
                 LoadUserModel(mUser);
+                Action = "Modify";
+                lbCurrAction.Text = "修改模式";
             }
         }
 
@@ -337,7 +339,7 @@ namespace ShopSystem.User
                                        Color.FromArgb(127, 157, 185), 1, ButtonBorderStyle.Solid);  // 下边 
         }
 
-        private void tbMoneyPassWord_MouseDown(object sender, MouseEventArgs e)
+        private void tbMoneyPassWord_MouseDown(object sender, EventArgs e)
         {
             if (tbMoneyPassWord.Text == CurrMarkPwdWord)
             {
@@ -429,7 +431,8 @@ namespace ShopSystem.User
                 }
                 else
                 {
-                    CurrUserId = Convert.ToInt32(lvUser.SelectedItems[0].SubItems[0].Text);
+                    if (lvUser.SelectedItems.Count > 0)
+                        CurrUserId = Convert.ToInt32(lvUser.SelectedItems[0].SubItems[0].Text);
                     Velrorix.Common.kk.AddUserMoney(tbMoneyRemark.Text, Convert.ToInt32(tbAddMoney.Text.Trim()), true, CurrUserId);
                     lbShowMsg2.Visible = true;
                     lbShowMsg2.Text = "会员充值成功!";
