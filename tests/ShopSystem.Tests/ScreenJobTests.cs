@@ -77,9 +77,12 @@ namespace ShopSystem.Tests
                 Pick(page, "lvUser", 1);
                 Invoke(page, "lvUser_KeyPress", null, new KeyPressEventArgs(' '));
                 Field<TextBox>(page, "tbQQ").Text = "12345";
+                Field<TextBox>(page, "tbMonth").Text = "三月";
+                Assert.Equal("月份不正确", Text(page, "lbShowMsg"));
                 Click(page, "jpbSave_Click");
                 Assert.Equal("数据修改成功!", Text(page, "lbShowMsg"));
                 Assert.Equal(new[] { "12345", "" }, new B_User().GetModelList("1=1 order by UserId").Select(u => u.Qq));
+                Assert.Equal(1, new B_User().GetModelList("UserName='张 三'")[0].UserMonth);
 
                 Field<TextBox>(page, "tbUserSearch").Text = "138000";
                 Assert.Equal(new[] { "张 三" }, Column(page, "lvUser", 1));
@@ -102,6 +105,10 @@ namespace ShopSystem.Tests
                 page.Show();
                 Pick(page, "lvUser", 0);
                 Invoke(page, "lvUser_MouseClick", null, null);
+                Field<TextBox>(page, "tbAddMoney").Text = "10元";
+                Field<TextBox>(page, "tbMoneyPassWord").Text = "123";
+                Click(page, "jPbAddMoney_Click");
+                Assert.Equal(150, kk.GetUsedMoney(id));
                 Field<TextBox>(page, "tbAddMoney").Text = "100";
                 Field<TextBox>(page, "tbMoneyPassWord").Text = "000";
                 Click(page, "jPbAddMoney_Click");
@@ -393,6 +400,10 @@ namespace ShopSystem.Tests
                 ErrorControl page = Assert.IsType<ErrorControl>(Field<Panel>(settings, "panContent").Controls[0]);
                 Pick(page, "lvUser", 0);
                 Invoke(page, "lvUser_MouseClick", null, null);
+                Field<TextBox>(page, "tbAddMoney").Text = "3x";
+                Field<TextBox>(page, "tbMoneyPassWord").Text = "123";
+                Click(page, "jpbSave1_Click");
+                Assert.Equal(100, kk.GetUsedMoney(id));
                 Field<TextBox>(page, "tbAddMoney").Text = "30";
                 Field<TextBox>(page, "tbMoneyPassWord").Text = "000";
                 Field<RadioButton>(page, "radioButton2").Checked = true;

@@ -133,7 +133,8 @@ namespace ShopSystem.ConfigForm
         {
             char chChar = e.KeyChar;
             // Only digits 0 to 9 and backspace (8) get through, so the amount is a non-negative
-            // whole number; pasted text still bypasses this filter.
+            // whole number; pasted text still bypasses this filter, and saving takes such text as
+            // no amount.
             if (!((chChar >= 48 && chChar <= 57) || chChar == 8))
                 e.Handled = true;
         }
@@ -166,7 +167,9 @@ namespace ShopSystem.ConfigForm
             // correction twice; it is only re-enabled on a failed check or by picking a member
             // again.
             jpbSave1.Enabled = false;
-            if (tbAddMoney.Text.Trim() != "" && tbMoneyPassWord.Text.Trim() != "")
+            // A pasted amount that is not a whole number counts as no amount.
+            int amount;
+            if (int.TryParse(tbAddMoney.Text.Trim(), out amount) && tbMoneyPassWord.Text.Trim() != "")
             {
                 mConfigHelp = bConfigHelp.GetModel(2);
                 // The stored finance password is decrypted and compared with the typed text after

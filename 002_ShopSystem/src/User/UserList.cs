@@ -265,9 +265,11 @@ namespace ShopSystem.User
             if (rbtnLevelD.Checked) mUser.UserLevel = Convert.ToInt32(rbtnLevelD.Tag);
 
             mUser.Tel = tbTel.Text;
-            mUser.UserDay = Convert.ToInt32((tbDay.Text.Trim() == "") ? "1" : tbDay.Text.Trim());
-            mUser.UserMonth = Convert.ToInt32((tbMonth.Text == "") ? "1" : tbMonth.Text.Trim());
-            mUser.UserYear = Convert.ToInt32((tbYear.Text == "") ? "2000" : tbYear.Text.Trim());
+            // An empty box, or pasted text that is not a number, takes the default.
+            int day, month, year;
+            mUser.UserDay = int.TryParse(tbDay.Text.Trim(), out day) ? day : 1;
+            mUser.UserMonth = int.TryParse(tbMonth.Text.Trim(), out month) ? month : 1;
+            mUser.UserYear = int.TryParse(tbYear.Text.Trim(), out year) ? year : 2000;
 
             mUser.CardCode = tbCardCode.Text;
 
@@ -419,7 +421,9 @@ namespace ShopSystem.User
         {
             jPbAddMoney.Enabled = false;
 
-            if ((tbAddMoney.Text.Trim() != "") && (tbMoneyPassWord.Text.Trim() != ""))
+            // A pasted amount that is not a whole number counts as no amount.
+            int amount;
+            if (int.TryParse(tbAddMoney.Text.Trim(), out amount) && (tbMoneyPassWord.Text.Trim() != ""))
             {
                 mConfigHelp = bConfigHelp.GetModel(2);
 
@@ -462,9 +466,10 @@ namespace ShopSystem.User
         {
             if (tbYear.Text != "")
             {
+                int year;
                 if (tbYear.Text.Length == 4)
                 {
-                    if (Convert.ToInt32(tbYear.Text) > 2013 || Convert.ToInt32(tbYear.Text) < 1913)
+                    if (!int.TryParse(tbYear.Text, out year) || year > 2013 || year < 1913)
                     {
                         lbShowMsg.Visible = true;
                         lbShowMsg.Text = "年份不正确";
@@ -480,7 +485,8 @@ namespace ShopSystem.User
         {
             if (tbMonth.Text != "")
             {
-                if (Convert.ToInt32(tbMonth.Text) > 12)
+                int month;
+                if (!int.TryParse(tbMonth.Text, out month) || month > 12)
                 {
                     lbShowMsg.Visible = true;
                     lbShowMsg.Text = "月份不正确";
@@ -495,7 +501,8 @@ namespace ShopSystem.User
         {
             if (tbDay.Text != "")
             {
-                if (Convert.ToInt32(tbDay.Text) > 31)
+                int day;
+                if (!int.TryParse(tbDay.Text, out day) || day > 31)
                 {
                     lbShowMsg.Visible = true;
                     lbShowMsg.Text = "天不正确";
