@@ -115,21 +115,27 @@ namespace ShopSystem.Tests
             }
         }
 
-        [Fact]
-        public void ShowImageFallsBackToNoPicForAMissingFile()
+        /// <summary>Opens ShowImage on the address and waits up to 5 s for a picture of the size.</summary>
+        private static Size ShownImageSize(string url, Size expected)
         {
-            using (ShowImage viewer = new ShowImage("file:///nonexistent/photo.jpg"))
+            using (ShowImage viewer = new ShowImage(url))
             {
                 viewer.Show();
                 PictureBox box = Field<PictureBox>(viewer, "phShowImage");
                 Stopwatch clock = Stopwatch.StartNew();
-                while (box.Image.Size != new Size(200, 150) && clock.ElapsedMilliseconds < 5000)
+                while (box.Image.Size != expected && clock.ElapsedMilliseconds < 5000)
                 {
                     Application.DoEvents();
                     Thread.Sleep(50);
                 }
-                Assert.Equal(new Size(200, 150), box.Image.Size);
+                return box.Image.Size;
             }
+        }
+
+        [Fact]
+        public void ShowImageFallsBackToNoPicForAMissingFile()
+        {
+            Assert.Equal(new Size(200, 150), ShownImageSize("file:///nonexistent/photo.jpg", new Size(200, 150)));
         }
 
         [Fact]
@@ -140,18 +146,7 @@ namespace ShopSystem.Tests
             Control.CheckForIllegalCrossThreadCalls = true;
             try
             {
-                using (ShowImage viewer = new ShowImage(new Uri(file).AbsoluteUri))
-                {
-                    viewer.Show();
-                    PictureBox box = Field<PictureBox>(viewer, "phShowImage");
-                    Stopwatch clock = Stopwatch.StartNew();
-                    while (box.Image.Size != new Size(64, 48) && clock.ElapsedMilliseconds < 5000)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(50);
-                    }
-                    Assert.Equal(new Size(64, 48), box.Image.Size);
-                }
+                Assert.Equal(new Size(64, 48), ShownImageSize(new Uri(file).AbsoluteUri, new Size(64, 48)));
             }
             finally
             {

@@ -190,13 +190,13 @@ namespace ShopSystem.ConfigForm
                 // The radio buttons share one container, so only one of these four branches runs;
                 // each books the whole amount with a "特殊操作-" prefix on the remark.
                 if (radioButton1.Checked == true)
-                    Velrorix.Common.kk.AddUserMoney("特殊操作-" + tbMoneyRemark.Text, Convert.ToInt32(tbAddMoney.Text.Trim()), true, this.CurrUserId);
+                    Velrorix.Common.kk.AddUserMoney("特殊操作-" + tbMoneyRemark.Text, amount, true, this.CurrUserId);
                 if (radioButton2.Checked == true)
-                    Velrorix.Common.kk.AddUserMoney("特殊操作-" + tbMoneyRemark.Text, Convert.ToInt32(tbAddMoney.Text.Trim()), false, this.CurrUserId);
+                    Velrorix.Common.kk.AddUserMoney("特殊操作-" + tbMoneyRemark.Text, amount, false, this.CurrUserId);
                 if (radioButton3.Checked == true)
-                    Velrorix.Common.kk.AddUserScores("特殊操作-" + tbMoneyRemark.Text, Convert.ToInt32(tbAddMoney.Text.Trim()), true, this.CurrUserId);
+                    Velrorix.Common.kk.AddUserScores("特殊操作-" + tbMoneyRemark.Text, amount, true, this.CurrUserId);
                 if (radioButton4.Checked == true)
-                    Velrorix.Common.kk.AddUserScores("特殊操作-" + tbMoneyRemark.Text, Convert.ToInt32(tbAddMoney.Text.Trim()), false, this.CurrUserId);
+                    Velrorix.Common.kk.AddUserScores("特殊操作-" + tbMoneyRemark.Text, amount, false, this.CurrUserId);
 
                 lbShowMsg2.Visible = true;
                 lbShowMsg2.Text = "操作成功!";

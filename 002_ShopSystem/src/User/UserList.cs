@@ -437,7 +437,7 @@ namespace ShopSystem.User
                 {
                     if (lvUser.SelectedItems.Count > 0)
                         CurrUserId = Convert.ToInt32(lvUser.SelectedItems[0].SubItems[0].Text);
-                    Velrorix.Common.kk.AddUserMoney(tbMoneyRemark.Text, Convert.ToInt32(tbAddMoney.Text.Trim()), true, CurrUserId);
+                    Velrorix.Common.kk.AddUserMoney(tbMoneyRemark.Text, amount, true, CurrUserId);
                     lbShowMsg2.Visible = true;
                     lbShowMsg2.Text = "会员充值成功!";
                     UserInitData();
